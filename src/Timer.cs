@@ -26,7 +26,7 @@ public class Timer : MonoBehaviour
 
         // The cast applies before dividing: 125.4 s gives 2 minutes and "05" seconds.
         string minutes = ((int)totalTime / 60).ToString();
-        string seconds = (totalTime % 60f).ToString("00");
+        string seconds = ((int)totalTime % 60).ToString("00");
 
         timerText.text = "Tempo: " + minutes + ":" + seconds; // Atualiza o texto
     }
