@@ -25,8 +25,10 @@ public record struct Vector2(float x, float y)
     public static Vector2 MoveTowards(Vector2 current, Vector2 target, float maxDistanceDelta)
     {
         float dx = target.x - current.x, dy = target.y - current.y, distance = MathF.Sqrt(dx * dx + dy * dy);
+        if (distance <= maxDistanceDelta)
+            return target;
         float step = maxDistanceDelta / distance;
-        return distance <= maxDistanceDelta ? target : new(current.x + dx * step, current.y + dy * step);
+        return new(current.x + dx * step, current.y + dy * step);
     }
 }
 
