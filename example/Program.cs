@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 var swipe = new Swipe();
-var swipeTest = new SwipeTest { swipeControls = swipe, mapa = new Transform() };
+var swipeTest = new SwipeTest { swipeControls = swipe, mapa = new Transform { position = new(0, 3) } };
 var timer = new Timer { timerText = new Text() };
 MonoBehaviour[] scene = { swipe, swipeTest, timer, new box() };
 Time.deltaTime = 0.02f;

@@ -9,7 +9,7 @@ public class SwipeTest : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        
+        desiredPosition = mapa.transform.position;
     }
 
     // Update is called once per frame
